@@ -1,0 +1,9 @@
+CREATE DATABASE IF NOT EXISTS manage CHARACTER SET utf8mb4;
+CREATE USER IF NOT EXISTS 'manage'@'localhost' IDENTIFIED BY 'manage';
+GRANT ALL ON manage.* TO 'manage'@'localhost';
+CREATE TABLE IF NOT EXISTS manage.Category (
+    Id INT AUTO_INCREMENT PRIMARY KEY,
+    ParentId INT NULL,
+    Name VARCHAR(50) NOT NULL,
+    SortNo INT NOT NULL DEFAULT 0
+) CHARACTER SET utf8mb4;

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Configuration;
+using Manage.Model.Models;
+using MySqlConnector;
+
+namespace Manage.Model
+{
+    public static class CategoryRepository
+    {
+        private const string Columns = "SELECT Id, ParentId, Name, SortNo FROM Category ";
+
+        public static List<Category> GetList()
+        {
+            return Query(Columns + "ORDER BY SortNo");
+        }
+
+        private static List<Category> Query(string sql, params MySqlParameter[] parameters)
+        {
+            using (var connection = Open())
+            using (var reader = Command(connection, sql, parameters).ExecuteReader())
+            {
+                var list = new List<Category>();
+                while (reader.Read())
+                    list.Add(new Category
+                    {
+                        Id = reader.GetInt32(0),
+                        ParentId = reader.IsDBNull(1) ? (int?)null : reader.GetInt32(1),
+                        Name = reader.GetString(2),
+                        SortNo = reader.GetInt32(3)
+                    });
+                return list;
+            }
+        }
+
+        private static MySqlConnection Open()
+        {
+            var connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["Manage"].ConnectionString);
+            connection.Open();
+            return connection;
+        }
+
+        private static MySqlCommand Command(MySqlConnection connection, string sql, MySqlParameter[] parameters)
+        {
+            var command = new MySqlCommand(sql, connection);
+            command.Parameters.AddRange(parameters);
+            return command;
+        }
+    }
+}
