@@ -6,7 +6,7 @@ apt-get update
 DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete mono-fastcgi-server4 nginx-light mariadb-server chromium
 npm ci
 m=node_modules p=src/assets/global/plugins z=src/Content/scripts/zTree
-mkdir -p $p/bootstrap $p/font-awesome $p/simple-line-icons $z/js $z/css
+mkdir -p src/scripts $p/bootstrap $p/font-awesome $p/simple-line-icons $z/js $z/css
 cp $m/jquery/dist/jquery.min.js src/scripts/jquery-1.10.2.min.js
 cp $m/jquery-validation/dist/jquery.validate.min.js src/scripts/
 cp $m/jquery-validation/dist/localization/messages_zh.min.js src/scripts/messages_cn.js
