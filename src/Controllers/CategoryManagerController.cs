@@ -1,5 +1,7 @@
+using System;
 using System.Web.Mvc;
 using Manage.Model;
+using Manage.Model.Models;
 
 namespace Manage.Controllers
 {
@@ -8,6 +10,31 @@ namespace Manage.Controllers
         public ActionResult Index()
         {
             return View(CategoryRepository.GetList());
+        }
+
+        public ActionResult Add()
+        {
+            return Form(new Category());
+        }
+
+        [HttpPost]
+        public ActionResult Add(Category category)
+        {
+            return Save(category, CategoryRepository.Add);
+        }
+
+        private ActionResult Form(Category category)
+        {
+            ViewBag.Categories = CategoryRepository.GetList();
+            return PartialView("Add", category);
+        }
+
+        private ActionResult Save(Category category, Action<Category> save)
+        {
+            if (string.IsNullOrWhiteSpace(category.Name))
+                return Json(new { success = false, message = "分类名称不能为空" });
+            save(category);
+            return Json(new { success = true });
         }
     }
 }

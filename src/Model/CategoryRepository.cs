@@ -14,6 +14,17 @@ namespace Manage.Model
             return Query(Columns + "ORDER BY SortNo");
         }
 
+        public static void Add(Category category)
+        {
+            Save("INSERT INTO Category (ParentId, Name, SortNo) VALUES (@ParentId, @Name, @SortNo)", category);
+        }
+
+        private static void Save(string sql, Category category)
+        {
+            Execute(sql, new MySqlParameter("@Id", category.Id), new MySqlParameter("@ParentId", category.ParentId),
+                new MySqlParameter("@Name", category.Name), new MySqlParameter("@SortNo", category.SortNo));
+        }
+
         private static List<Category> Query(string sql, params MySqlParameter[] parameters)
         {
             using (var connection = Open())
@@ -30,6 +41,12 @@ namespace Manage.Model
                     });
                 return list;
             }
+        }
+
+        private static void Execute(string sql, params MySqlParameter[] parameters)
+        {
+            using (var connection = Open())
+                Command(connection, sql, parameters).ExecuteNonQuery();
         }
 
         private static MySqlConnection Open()

@@ -1,0 +1,5 @@
+function openModal(url) {
+    $('#responsive .modal-content').load(url, function () {
+        $('#responsive').modal('show');
+    });
+}
