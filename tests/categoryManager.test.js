@@ -13,7 +13,18 @@ const addCategory = async (name, parent, sortNo) => {
     await page.fill('#Name', name);
     await page.selectOption('#ParentId', { label: parent });
     await page.fill('#SortNo', sortNo);
-    await Promise.all([page.waitForEvent('load'), page.click('button:has-text("保存")')]);
+    await reloadAfter(page.click('button:has-text("保存")'));
+};
+const clickRow = (name) => page.click(`#tblist tr:has-text("${name}")`);
+const reloadAfter = (click) => Promise.all([page.waitForEvent('load'), click]);
+const dialogAfter = async (selector) => {
+    let message;
+    page.once('dialog', (dialog) => {
+        message = dialog.message();
+        return dialog.dismiss();
+    });
+    await page.click(selector);
+    return message;
 };
 let browser, page;
 
@@ -50,4 +61,35 @@ test('添加 saves new categories from the modal, and a category without a name 
     const refused = await page.request.post('/CategoryManager/Add', { form: { Name: ' ', SortNo: '3' } });
     assert.deepStrictEqual(await refused.json(), { success: false, message: '分类名称不能为空' });
     assert.strictEqual(sql('SELECT COUNT(*) FROM Category'), '2\n');
+});
+
+test('编辑 edits the one checked category; a click on a row or on its box checks it once', async () => {
+    sql("INSERT INTO Category (Name, SortNo) VALUES ('甲', 1), ('乙', 2), ('丙', 3)");
+    await page.goto(url);
+    await clickRow('甲');
+    await page.click('#tblist tr:has-text("乙") .chk');
+    assert.deepStrictEqual(await page.$$eval('.chk', (boxes) => boxes.map((box) => box.checked)), [true, true, false]);
+    assert.strictEqual(await dialogAfter('.btn-batch'), '请选中一行');
+
+    await clickRow('乙');
+    await page.click('.btn-batch');
+    await page.fill('#Name', '甲改');
+    await page.fill('#SortNo', '9');
+    await reloadAfter(page.click('button:has-text("保存")'));
+    assert.deepStrictEqual(await rows(), [['乙', '2'], ['丙', '3'], ['甲改', '9']]);
+});
+
+test('删除 deletes the checked categories once confirmed, and 刷新 reloads the list', async () => {
+    sql("INSERT INTO Category (Name, SortNo) VALUES ('甲', 1), ('乙', 2), ('丙', 3)");
+    await page.goto(url);
+    assert.strictEqual(await dialogAfter('.btn-del'), '请选中要删除的行');
+    await clickRow('甲');
+    await clickRow('丙');
+    page.once('dialog', (dialog) => dialog.accept());
+    await reloadAfter(page.click('.btn-del'));
+    assert.deepStrictEqual(await rows(), [['乙', '2']]);
+
+    sql("INSERT INTO Category (Name, SortNo) VALUES ('丁', 4)");
+    await reloadAfter(page.click('.btn-refresh'));
+    assert.deepStrictEqual(await rows(), [['乙', '2'], ['丁', '4']]);
 });

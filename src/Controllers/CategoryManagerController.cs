@@ -23,6 +23,24 @@ namespace Manage.Controllers
             return Save(category, CategoryRepository.Add);
         }
 
+        public ActionResult Edit(int id)
+        {
+            return Form(CategoryRepository.Get(id));
+        }
+
+        [HttpPost]
+        public ActionResult Edit(Category category)
+        {
+            return Save(category, CategoryRepository.Update);
+        }
+
+        [HttpPost]
+        public ActionResult Delete(int[] ids)
+        {
+            CategoryRepository.Delete(ids);
+            return Json(new { success = true });
+        }
+
         private ActionResult Form(Category category)
         {
             ViewBag.Categories = CategoryRepository.GetList();

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Configuration;
+using System.Linq;
 using Manage.Model.Models;
 using MySqlConnector;
 
@@ -14,9 +15,25 @@ namespace Manage.Model
             return Query(Columns + "ORDER BY SortNo");
         }
 
+        public static Category Get(int id)
+        {
+            return Query(Columns + "WHERE Id = @Id", new MySqlParameter("@Id", id)).FirstOrDefault();
+        }
+
         public static void Add(Category category)
         {
             Save("INSERT INTO Category (ParentId, Name, SortNo) VALUES (@ParentId, @Name, @SortNo)", category);
+        }
+
+        public static void Update(Category category)
+        {
+            Save("UPDATE Category SET ParentId = @ParentId, Name = @Name, SortNo = @SortNo WHERE Id = @Id", category);
+        }
+
+        public static void Delete(int[] ids)
+        {
+            foreach (var id in ids)
+                Execute("DELETE FROM Category WHERE Id = @Id", new MySqlParameter("@Id", id));
         }
 
         private static void Save(string sql, Category category)
