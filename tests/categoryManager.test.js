@@ -93,3 +93,16 @@ test('删除 deletes the checked categories once confirmed, and 刷新 reloads t
     await reloadAfter(page.click('.btn-refresh'));
     assert.deepStrictEqual(await rows(), [['乙', '2'], ['丁', '4']]);
 });
+
+test('the tree shows each category under its parent, and a click on a node lists its sub-categories', async () => {
+    sql("INSERT INTO Category (Id, ParentId, Name, SortNo) VALUES (1, NULL, 'A', 1), (2, NULL, 'B', 2), (3, 1, 'A2', 4), (4, 1, 'A1', 3)");
+    await page.goto(url);
+    await page.waitForSelector('#orgtree a');
+    const names = (selector) => page.$$eval(selector, (links) => links.map((a) => a.title));
+    assert.deepStrictEqual(await names('#orgtree > li > a'), ['A', 'B']);
+    await page.click('#orgtree > li:first-child > .switch');
+    assert.deepStrictEqual(await names('#orgtree > li:first-child > ul > li > a'), ['A1', 'A2']);
+
+    await reloadAfter(page.click('#orgtree a[title="A"]'));
+    assert.deepStrictEqual(await rows(), [['A1', '3'], ['A2', '4']]);
+});

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web.Mvc;
 using Manage.Model;
 using Manage.Model.Models;
@@ -7,9 +8,9 @@ namespace Manage.Controllers
 {
     public class CategoryManagerController : Controller
     {
-        public ActionResult Index()
+        public ActionResult Index(int? parentId)
         {
-            return View(CategoryRepository.GetList());
+            return View(CategoryRepository.GetList(parentId));
         }
 
         public ActionResult Add()
@@ -41,9 +42,15 @@ namespace Manage.Controllers
             return Json(new { success = true });
         }
 
+        public ActionResult Tree()
+        {
+            var nodes = CategoryRepository.GetList(null).Select(c => new { id = c.Id, pId = c.ParentId, name = c.Name });
+            return Json(nodes, JsonRequestBehavior.AllowGet);
+        }
+
         private ActionResult Form(Category category)
         {
-            ViewBag.Categories = CategoryRepository.GetList();
+            ViewBag.Categories = CategoryRepository.GetList(null);
             return PartialView("Add", category);
         }
 

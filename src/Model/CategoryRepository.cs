@@ -10,9 +10,10 @@ namespace Manage.Model
     {
         private const string Columns = "SELECT Id, ParentId, Name, SortNo FROM Category ";
 
-        public static List<Category> GetList()
+        public static List<Category> GetList(int? parentId)
         {
-            return Query(Columns + "ORDER BY SortNo");
+            return Query(Columns + "WHERE @ParentId IS NULL OR ParentId = @ParentId ORDER BY SortNo",
+                new MySqlParameter("@ParentId", parentId));
         }
 
         public static Category Get(int id)
